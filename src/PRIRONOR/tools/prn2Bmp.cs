@@ -4,6 +4,7 @@ using System.Linq;
 using System.Drawing;
 using System.Runtime.InteropServices;
 using System.Windows;
+using System.Windows.Forms;
 
 namespace PRIRONOR.tools
 {
