@@ -52,8 +52,6 @@ intptr_t OpenPortEx(int PortStyle, int *PortNum, int Baudrate, int flowControl)
     {
         cfmakeraw(&tio);
         cfsetspeed(&tio, speedOf(Baudrate));
-        if (flowControl)
-            tio.c_cflag |= CRTSCTS;
         tcsetattr(fd, TCSANOW, &tio);
         tcflush(fd, TCIOFLUSH);
     }
