@@ -46,20 +46,24 @@ namespace PRIRONOR.Tests
             {
                 socket.Receive(new byte[16]);
                 socket.Send(reply);
+                socket.Shutdown(SocketShutdown.Send);
             };
         }
 
         [Fact]
-        public void LargeReadGivesEmptyForNoDataAndNullForAShortReply()
+        public void LargeReadGivesEmptyForNoDataAndNullForAShortOrBrokenReply()
         {
             byte[] query = { 0x1B, 0x69, 0x53 };
 
             Assert.Empty(WithPeer(Answer(Encoding.ASCII.GetBytes("No data")), () => new bytesRead().largeRead(query, 1024)));
             Assert.Null(WithPeer(Answer(0x1B, 0x69, 0x53, 1, 0, 0x41), () => new bytesRead().largeRead(query, 1024)));
+            // The printer hangs up inside the last packet, and inside a full one.
+            Assert.Null(WithPeer(Answer(0x1B, 0x69, 0x53, 20, 0, 0x41, 0x42, 0x43), () => new bytesRead().largeRead(query, 1024)));
+            Assert.Null(WithPeer(Answer(0x1B, 0x69, 0x53, 0, 4, 0x41, 0x42, 0x43), () => new bytesRead().largeRead(query, 1024)));
         }
 
         [Fact]
-        public void ReReadTrimsGathersUpToLimitAndGivesUp()
+        public void ReReadTrimsGathersUpToLimitOrThreeReadsAndGivesUp()
         {
             byte[] read = new byte[64];
             Assert.Equal(5, WithPeer(s => s.Send(Encoding.ASCII.GetBytes("hello")), () => new bytesRead().reRead(ref read)));
@@ -77,6 +81,21 @@ namespace PRIRONOR.Tests
                 return new bytesRead().reRead(ref read, 7);
             }));
             Assert.Equal("abcdefg", Encoding.ASCII.GetString(read));
+
+            read = new byte[64];
+            Assert.Equal(6, WithPeer(s =>
+            {
+                foreach (string part in new[] { "ab", "cd", "ef" })
+                {
+                    s.Send(Encoding.ASCII.GetBytes(part));
+                    Thread.Sleep(500);
+                }
+            }, () =>
+            {
+                Main.port = 3;
+                return new bytesRead().reRead(ref read, 64);
+            }));
+            Assert.Equal("abcdef", Encoding.ASCII.GetString(read));
 
             read = new byte[64];
             Assert.Equal(-1, WithPeer(s => { }, () => new bytesRead().reRead(ref read)));

@@ -85,6 +85,11 @@ namespace PRIRONOR.tools
                     }
                     result = CommonDLL.ReadPort(Main.handle, read, read.Length, Main.netFlag);
                     CommonDLL.LogInfoEx(result.ToString());
+                    if (result < 0)
+                    {
+                        CommonDLL.LogErrorEx("read fail");
+                        return null;
+                    }
                     if (result == 0)
                     {
                         temp++;
@@ -165,6 +170,11 @@ namespace PRIRONOR.tools
                 }
                 result = CommonDLL.ReadPort(Main.handle, read, read.Length, Main.netFlag);
                 CommonDLL.LogInfoEx(result.ToString());
+                if (result < 0)
+                {
+                    CommonDLL.LogErrorEx("read fail");
+                    return null;
+                }
                 if (result == 0)
                 {
                     temp++;
@@ -258,6 +268,11 @@ namespace PRIRONOR.tools
                             return result;
                         }
                     }
+                }
+                if (already > 0)
+                {
+                    read = read.Skip(0).Take(already).ToArray();
+                    return already;
                 }
                 CommonDLL.LogErrorEx("reRead exceed");
                 read = null;
