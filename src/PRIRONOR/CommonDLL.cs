@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using System.Text;
 
 namespace PRIRONOR
 {
@@ -113,7 +114,7 @@ namespace PRIRONOR
         /// <param name="Production">厂商</param>
         /// <param name="Simulation">模拟厂商</param>
         [DllImport("SD_Common_X86.dll", CallingConvention = CallingConvention.StdCall)]
-        public static extern bool GetPrintID_USB(IntPtr hPort, [MarshalAs(UnmanagedType.LPTStr)]string Model, [MarshalAs(UnmanagedType.LPTStr)]string Production, [MarshalAs(UnmanagedType.LPTStr)]string Simulation);
+        public static extern bool GetPrintID_USB(IntPtr hPort, [MarshalAs(UnmanagedType.LPTStr)]StringBuilder Model, [MarshalAs(UnmanagedType.LPTStr)]StringBuilder Production, [MarshalAs(UnmanagedType.LPTStr)]StringBuilder Simulation);
         /// <summary>
         /// 获取打印机ID号LPT
         /// </summary>
