@@ -47,6 +47,7 @@ namespace PRIRONOR
                     // bottom
                     Pen borderPen = new Pen(Color.Gray, 2.0f);
                     g.DrawLine(borderPen, 0, Height - 1, Width - 1, Height - 1);
+                    borderPen.Dispose();
                 }
             }
         }

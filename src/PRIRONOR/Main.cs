@@ -139,7 +139,9 @@ namespace PRIRONOR
                     Bitmap bmp = new prn2Bmp().getbmp(File.ReadAllBytes(dialog.FileName));
                     if (bmp != null)
                     {
+                        Image old = picPreview.Image;
                         picPreview.Image = bmp;
+                        old?.Dispose();
                     }
                 }
             }

@@ -129,7 +129,9 @@ namespace PRIRONOR.tools
             System.Drawing.Imaging.BitmapData data2 = bmp.LockBits(new System.Drawing.Rectangle(0, 0, bmp.Width, bmp.Height), System.Drawing.Imaging.ImageLockMode.ReadWrite, bmp.PixelFormat);
             Marshal.Copy(data, 0, data2.Scan0, data.Length);
             bmp.UnlockBits(data2);
-            return bmp.Clone(new Rectangle(0, 0, oriWidth, height*8), bmp.PixelFormat);
+            Bitmap clone = bmp.Clone(new Rectangle(0, 0, oriWidth, height*8), bmp.PixelFormat);
+            bmp.Dispose();
+            return clone;
         }
     }
 }
