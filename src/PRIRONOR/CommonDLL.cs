@@ -140,9 +140,9 @@ namespace PRIRONOR
         public static extern int Start_ImageToPrintData(int lX, int lY, [MarshalAs(UnmanagedType.LPTStr)]string imagePath, int Simulation, int dpi, byte[] buf, int length, int type = 0, bool AddPageHeight = true, int Color = -1);
         [DllImport("Logs.dll")]
         public static extern void OnitLog();
-        [DllImport("Logs.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("Logs.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public extern static void LogInfoEx(String msg);
-        [DllImport("Logs.dll", CharSet = System.Runtime.InteropServices.CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        [DllImport("Logs.dll", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         public extern static void LogErrorEx(String msg);
 
         public static int WritePort(IntPtr hPort, byte[] strOutputData, int uDataLength, bool netflag)

@@ -97,7 +97,6 @@ namespace PRIRONOR.tools
                             }
                         } 
                     }
-                    hardware.Dispose();
                 }
                 return strs.ToArray();
             }

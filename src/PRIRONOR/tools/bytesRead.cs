@@ -52,7 +52,7 @@ namespace PRIRONOR.tools
                     temp++;
                 }
             }
-            string rea = Encoding.UTF8.GetString(read.Skip(0).Take(result).ToArray());
+            string rea = Encoding.UTF8.GetString(read.Take(result).ToArray());
             //验证打印机缓冲区数据是否溢出
             if (rea.Equals("") || rea.Contains("No data"))
             {
@@ -198,7 +198,7 @@ namespace PRIRONOR.tools
                 return null;
             }
 
-            bytes = bytes.Skip(0).Take(already).ToArray();
+            bytes = bytes.Take(already).ToArray();
             return bytes;
         }
         /// <summary>
@@ -245,7 +245,7 @@ namespace PRIRONOR.tools
                             }
                             Array.Copy(cur, 0, read, already, result);
                             already += result;
-                            read = read.Skip(0).Take(already).ToArray();
+                            read = read.Take(already).ToArray();
                             return already;
                         }
                     }
@@ -264,14 +264,14 @@ namespace PRIRONOR.tools
                         }
                         else
                         {
-                            read = read.Skip(0).Take(result).ToArray();
+                            read = read.Take(result).ToArray();
                             return result;
                         }
                     }
                 }
                 if (already > 0)
                 {
-                    read = read.Skip(0).Take(already).ToArray();
+                    read = read.Take(already).ToArray();
                     return already;
                 }
                 CommonDLL.LogErrorEx("reRead exceed");

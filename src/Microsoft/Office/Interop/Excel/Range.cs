@@ -23,7 +23,6 @@ namespace Microsoft.Office.Interop.Excel
 
         [IndexerName("_Default")]
         [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Struct)]
         object this[[In, Optional, MarshalAs(UnmanagedType.Struct)] object RowIndex, [In, Optional, MarshalAs(UnmanagedType.Struct)] object ColumnIndex] { [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(0)] [return: MarshalAs(UnmanagedType.Struct)] get; [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(0)] [param: In] [param: Optional] [param: MarshalAs(UnmanagedType.Struct)] set; }
 
         [DispId(246)]

@@ -23,7 +23,6 @@ namespace Microsoft.Office.Interop.Excel
 
         [IndexerName("_Default")]
         [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
         Workbook this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(0)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -25,7 +25,6 @@ namespace Microsoft.Office.Interop.Excel
 
         [IndexerName("Range")]
         [DispId(197)]
-        [return: MarshalAs(UnmanagedType.Interface)]
         Range this[[In, MarshalAs(UnmanagedType.Struct)] object Cell1, [In, Optional, MarshalAs(UnmanagedType.Struct)] object Cell2] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(197)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
