@@ -9,11 +9,11 @@ namespace PRIRONOR.tools
 {
     public class bytesRead
     {
-        public Byte[]  largeRead(Byte[] wOd,int singlPack)
+        public Byte[]  largeRead(Byte[] order,int singlPack)
         {
             Byte[] bytes = new Byte[1024*10];
-            Byte[] resendBytes = new Byte[1024 * 10];
-            int temp = 0;
+            Byte[] bytesCopy = new Byte[1024 * 10];
+            int tries = 0;
             Byte[] read = new Byte[1024 * 5];
             int result = 0;
             Byte[] lenByte = new Byte[2];
@@ -26,7 +26,7 @@ namespace PRIRONOR.tools
             {
                 return null;
             }
-            int wresult = CommonDLL.WritePort(Main.handle, wOd, wOd.Length, Main.netFlag);
+            int wresult = CommonDLL.WritePort(Main.handle, order, order.Length, Main.netFlag);
             CommonDLL.LogInfoEx("largeRead send query order");
             if (wresult < 0)
             {
@@ -44,19 +44,19 @@ namespace PRIRONOR.tools
             }
 
             result = 0;
-            while (result == 0 && temp < 3)
+            while (result == 0 && tries < 3)
             {//读取 printer info：ESC i S
                 result = CommonDLL.ReadPort(Main.handle, read, read.Length, Main.netFlag);
-                if (result == 0 && temp < 3)
+                if (result == 0 && tries < 3)
                 {
-                    temp++;
+                    tries++;
                 }
             }
-            string rea = Encoding.UTF8.GetString(read.Take(result).ToArray());
+            string text = Encoding.UTF8.GetString(read.Take(result).ToArray());
             //验证打印机缓冲区数据是否溢出
-            if (rea.Equals("") || rea.Contains("No data"))
+            if (text.Equals("") || text.Contains("No data"))
             {
-                CommonDLL.LogErrorEx("read data:" + rea);
+                CommonDLL.LogErrorEx("read data:" + text);
                 return new byte[0];
             }
             
@@ -66,17 +66,17 @@ namespace PRIRONOR.tools
                 return null;
             }
             //解析读取到的指令数据
-            temp = 0;
+            tries = 0;
             lenByte[0] = read[3];
             lenByte[1] = read[4];
             total = CommonSettings.bytesToInt(lenByte);
             Array.Copy(read, bytes, result);
             already = result;
-            var sleepTotal = result;
+            var packetBytes = result;
 
             while (total == singlPack)
             {
-                while (total != sleepTotal - 5 && temp < 3)
+                while (total != packetBytes - 5 && tries < 3)
                 {//未读完
                     if (Main.port != 0)
                     {
@@ -92,28 +92,28 @@ namespace PRIRONOR.tools
                     }
                     if (result == 0)
                     {
-                        temp++;
+                        tries++;
                         continue;
                     }
                     if (already + result > bytes.Length)
                     {
-                        Array.Copy(bytes, resendBytes, already);
+                        Array.Copy(bytes, bytesCopy, already);
                         bytes = new Byte[bytes.Length * 2];
-                        Array.Copy(resendBytes, bytes, already);
-                        resendBytes = new Byte[bytes.Length];
+                        Array.Copy(bytesCopy, bytes, already);
+                        bytesCopy = new Byte[bytes.Length];
                     }
                     Array.Copy(read, 0, bytes, already, result);
                     already += result;
-                    sleepTotal += result;
+                    packetBytes += result;
                 }
-                if (temp == 3)
+                if (tries == 3)
                 {
                     CommonDLL.LogErrorEx("largeRead,exceed");
                     return null;
                 }
                 //回复打印机waitpjl,回复“ok”
-                temp = 0;
-                sleepTotal = 0;
+                tries = 0;
+                packetBytes = 0;
                 total = 0;
                 wresult = CommonDLL.WritePort(Main.handle, repl, repl.Length, Main.netFlag);
                 if (wresult < 0)
@@ -129,12 +129,12 @@ namespace PRIRONOR.tools
                     System.Threading.Thread.Sleep(Main.ms * 2);
                 }
                 result = 0;
-                while (result == 0 && temp < 3)
+                while (result == 0 && tries < 3)
                 {//读取 打印机发送的info
                     result = CommonDLL.ReadPort(Main.handle, read, read.Length, Main.netFlag);
-                    if (result == 0 && temp < 3)
+                    if (result == 0 && tries < 3)
                     {
-                        temp++;
+                        tries++;
                     }
                 }
                 CommonDLL.LogInfoEx(result.ToString());
@@ -145,23 +145,23 @@ namespace PRIRONOR.tools
                     return null;
                 }
                 //解析读取到的指令数据
-                temp = 0;
+                tries = 0;
                 lenByte[0] = read[3];
                 lenByte[1] = read[4];
                 total = CommonSettings.bytesToInt(lenByte);
                 if (already + result > bytes.Length)
                 {
-                    Array.Copy(bytes, resendBytes, already);
+                    Array.Copy(bytes, bytesCopy, already);
                     bytes = new Byte[bytes.Length * 2];
-                    Array.Copy(resendBytes, bytes, already);
-                    resendBytes = new Byte[bytes.Length];
+                    Array.Copy(bytesCopy, bytes, already);
+                    bytesCopy = new Byte[bytes.Length];
                 }
                 Array.Copy(read, 0, bytes, already, result);
                 already += result;
-                sleepTotal += result;
+                packetBytes += result;
             }
 
-            while (total != sleepTotal - 5 && temp < 3)
+            while (total != packetBytes - 5 && tries < 3)
             {//未读完
                 if (Main.port != 0)
                 {
@@ -177,22 +177,22 @@ namespace PRIRONOR.tools
                 }
                 if (result == 0)
                 {
-                    temp++;
+                    tries++;
                     continue;
                 }
                 if (already + result > bytes.Length)
                 {
-                    Array.Copy(bytes, resendBytes, already);
+                    Array.Copy(bytes, bytesCopy, already);
                     bytes = new Byte[bytes.Length * 2];
-                    Array.Copy(resendBytes, bytes, already);
-                    resendBytes = new Byte[bytes.Length];
+                    Array.Copy(bytesCopy, bytes, already);
+                    bytesCopy = new Byte[bytes.Length];
                 }
                 Array.Copy(read, 0, bytes, already, result);
                 already += result;
-                sleepTotal += result;
+                packetBytes += result;
             }
 
-            if (temp == 3)
+            if (tries == 3)
             {
                 CommonDLL.LogErrorEx("query largeRead,exceed");
                 return null;
