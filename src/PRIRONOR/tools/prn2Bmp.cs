@@ -17,39 +17,39 @@ namespace PRIRONOR.tools
             Byte[] jobBegin = new byte[]{0x1b,0x2a,0x03};
             string datas = BitConverter.ToString(data);
             string job = BitConverter.ToString(jobBegin);
-            List<int> lengths = new List<int>();
+            List<int> offsets = new List<int>();
             int spacing = 0;
             int ci = datas.IndexOf(job);
             while (ci>=0)
             {
                 spacing += ci + 9;
-                lengths.Add(spacing / 3);
+                offsets.Add(spacing / 3);
                 datas = datas.Substring(ci + 9);
                 ci = datas.IndexOf(job);
             }
-            List<Byte[]> temps = new List<byte[]>();
+            List<Byte[]> bands = new List<byte[]>();
             int total = 0;
             int width = 0;
-            for (int i = 0; i < lengths.Count; i++)
+            for (int i = 0; i < offsets.Count; i++)
             {
-                int length = lengths[i];
-                int[] wByte = new int[] { data[length +1],data[length]};
+                int offset = offsets[i];
+                int[] wByte = new int[] { data[offset +1],data[offset]};
                 int showLen = ((wByte[0] << 8) & 0xFF00) | (wByte[1] & 0xFF);
                 width = showLen / 2;
                 if (width> oriWidth)
                 {
                     oriWidth = width;
                 }
-                Byte[] xsingle = data.Skip(length + 2).Take(showLen).ToArray();
-                temps.Add(xsingle);
+                Byte[] band = data.Skip(offset + 2).Take(showLen).ToArray();
+                bands.Add(band);
             }
             total = ((oriWidth - 1) / 32 + 1) * 32;
-            byte[] newP = getPiexDatas(temps, total);
-            byte[] newPrn = getPrn(newP, total, temps.Count * 2);
-            return ByteArrayToBitmap(newPrn, total, lengths.Count * 2);
+            byte[] newP = getPixelDatas(bands, total);
+            byte[] newPrn = getPrn(newP, total, bands.Count * 2);
+            return ByteArrayToBitmap(newPrn, total, offsets.Count * 2);
         }
 
-        private Byte[] getPiexDatas(List<Byte[]> datas, int width)
+        private Byte[] getPixelDatas(List<Byte[]> datas, int width)
         {
             byte[] result = new byte[datas.Count * 2 * width];
             int singleSetBegin = 0;
@@ -92,13 +92,13 @@ namespace PRIRONOR.tools
 
             for (int h = 0; h < height; h++)
             {
-                for (int handByte = 0; handByte < 8; handByte++)
+                for (int bit = 0; bit < 8; bit++)
                 {
                     for (int horiByte = 0; horiByte < width; horiByte += 8)
                     {
                         for (int verByte = 0; verByte < 8; verByte++)
                         {
-                            if (((data[horiByte + verByte + h * width] << handByte) & 0x80) != 0)
+                            if (((data[horiByte + verByte + h * width] << bit) & 0x80) != 0)
                             {
                                 singleByte &= (byte)~(1 << (7 - verByte));
                             }
